@@ -444,6 +444,7 @@ namespace IrisBook
             ID.Clear();
             Col.Clear();
             tb_item_name_1.Clear();
+            PictureBox1.Image = null;
             item_seach_1();
         }
 
@@ -520,6 +521,7 @@ namespace IrisBook
             ID2.Clear();
             Col2.Clear();
             tb_item_name_2.Clear();
+            PictureBox2.Image = null;
             item_seach_2();
         }
         #endregion
@@ -593,6 +595,7 @@ namespace IrisBook
             ID3.Clear();
             Col3.Clear();
             tb_item_name_3.Clear();
+            PictureBox3.Image = null;
             item_seach_3();
         }
         #endregion
@@ -793,6 +796,7 @@ namespace IrisBook
             ID4.Clear();
             Col4.Clear();
             tb_item_name_4.Clear();
+            PictureBox4.Image = null;
             item_seach_4();
         }
 
@@ -802,6 +806,7 @@ namespace IrisBook
             ID5.Clear();
             Col5.Clear();
             tb_item_name_5.Clear();
+            PictureBox5.Image = null;
             item_seach_5();
         }
 
@@ -812,6 +817,7 @@ namespace IrisBook
             ID6.Clear();
             Col6.Clear();
             tb_item_name_6.Clear();
+            PictureBox6.Image = null;
             item_seach_6();
         }
         #endregion
@@ -1054,6 +1060,7 @@ namespace IrisBook
             ID7.Clear();
             Col7.Clear();
             tb_item_name_7.Clear();
+            PictureBox7.Image = null;
             item_seach_7();
         }
         #endregion

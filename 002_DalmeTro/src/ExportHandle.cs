@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.IO;
 using System.ComponentModel.Design;
+using System.Configuration;
 
 namespace DalmeTro
 {
@@ -34,7 +35,8 @@ namespace DalmeTro
             try
             {
                 string path = GetMD5Hash(username + password + username + password);
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10/exporter/index.php?site=login");
+                string site = ConfigurationManager.AppSettings["ExporterSite"];
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(site + "index.php?site=login");
 
                 CookieContainer cookieContainer = new CookieContainer();
                 request.CookieContainer = cookieContainer;
@@ -60,7 +62,7 @@ namespace DalmeTro
                 }
                 
 
-                HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create("http://203.0.113.10/exporter/index.php?site=export&do=" + exporterFilename);
+                HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(site + "index.php?site=export&do=" + exporterFilename);
 
                 CookieContainer cookieContainer2 = new CookieContainer();
                 request2.CookieContainer = cookieContainer;
@@ -97,7 +99,7 @@ namespace DalmeTro
                 data2.Close();
                 response2.Close();
 
-                        string url = "http://203.0.113.10/exporter/export/" + path + "/";
+                        string url = site + "export/" + path + "/";
                         string filename = Filename;
                         string fullURL = null;
                               

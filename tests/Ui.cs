@@ -59,17 +59,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs SQL with @p0, @p1 … against the database of the default settings; returns the first
-        /// value read, if any.
+        /// Runs SQL against the database of the default settings; returns the first value read, if any.
         /// </summary>
-        public static object Sql(string sql, params object[] values)
+        public static object Sql(string sql)
         {
             using (MySqlConnection connection = new MySqlConnection("SERVER=127.0.0.1;DATABASE=irisbook;UID=irisbook;PASSWORD=irisbook;"))
             {
                 connection.Open();
-                MySqlCommand cmd = new MySqlCommand(sql, connection);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
+                return new MySqlCommand(sql, connection).ExecuteScalar();
             }
         }
     }

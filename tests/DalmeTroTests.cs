@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DalmeTro;
 using Xunit;
@@ -38,6 +39,22 @@ namespace Tests
         {
             Assert.Equal(new[] { "Server not available, please try again in few minutes.\n" }, Export("alice", "secret", "items", "titles"));
             Assert.False(File.Exists(Path.Combine("Export", "titles")));
+        }
+
+        [Fact]
+        public void Export_WhenFileCannotBeWrittenToExportFolder_ShowsError()
+        {
+            Directory.CreateDirectory(Path.Combine("Export", "stock"));
+            try
+            {
+                string message = Export("alice", "secret", "stock", "stock").Single();
+                Assert.NotEqual("Successfully exported!", message);
+                Assert.NotEqual("Server not available, please try again in few minutes.\n", message);
+            }
+            finally
+            {
+                Directory.Delete(Path.Combine("Export", "stock"));
+            }
         }
 
         [Fact]

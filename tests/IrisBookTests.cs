@@ -241,7 +241,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Update_WritesBoxesToRowOfThemeAndCategory()
+        public void Update_WritesBoxesToRowOfThemeAndCategory_ThenReloadsIt_OrShowsFailure()
         {
             Ui.Run(() =>
             {
@@ -252,9 +252,24 @@ namespace Tests
                 form.tb_theme_desc.Text = "New desc";
                 form.tb_item_1.Text = "90003";
                 form.tb_need_6.Text = "9";
-                form.UpdateToolStripMenuItem.PerformClick();
+                Assert.Empty(Ui.Messages(form.UpdateToolStripMenuItem.PerformClick));
                 Assert.Equal("Renamed|Renamed|New desc|New desc|90003|2|90002|9|3", Ui.Sql("SELECT CONCAT_WS('|', a_theme_string, a_theme_string_usa, a_desc_string, a_desc_string_usa, a_need1_index, a_need1_num, a_need2_index, a_need6_num, a_category) FROM t_item_collection WHERE a_theme = 9001"));
                 Assert.Equal("Test Theme B", Ui.Sql("SELECT a_theme_string FROM t_item_collection WHERE a_theme = 9002"));
+                Assert.Equal(new[] { "9001", "Renamed", "90003", "Test Ring", "9" }, new[] { form.tb_theme_index.Text, form.tb_theme.Text, form.tb_item_1.Text, form.tb_item_name_1.Text, form.tb_need_6.Text });
+
+                string pw = MySettingsProperty.Settings.pw;
+                MySettingsProperty.Settings.pw = "wrong";
+                try
+                {
+                    form.tb_theme.Text = "Not saved";
+                    Assert.Contains("Access denied", Ui.Messages(form.UpdateToolStripMenuItem.PerformClick).Single());
+                }
+                finally
+                {
+                    MySettingsProperty.Settings.pw = pw;
+                }
+                Assert.Equal("Not saved", form.tb_theme.Text);
+                Assert.Equal("Renamed", Ui.Sql("SELECT a_theme_string FROM t_item_collection WHERE a_theme = 9001"));
             });
         }
 

@@ -845,9 +845,9 @@ namespace IrisBook
             System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
-            // The Graphics is disposed here. inputImage is not disposed in this method, so the PNG
-            // stays open until the garbage collector frees the image.
+            // The Graphics and inputImage are disposed here, so the PNG file is released at once.
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -871,6 +871,7 @@ namespace IrisBook
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -893,6 +894,7 @@ namespace IrisBook
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -915,6 +917,7 @@ namespace IrisBook
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -937,6 +940,7 @@ namespace IrisBook
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -961,6 +965,7 @@ namespace IrisBook
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -985,6 +990,7 @@ namespace IrisBook
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
+            inputImage.Dispose();
 
             return icon;
         }
@@ -1229,17 +1235,22 @@ namespace IrisBook
                 cmd.Parameters.AddWithValue("@theme", tb_theme_index.Text);
                 cmd.Parameters.AddWithValue("@category", tb_category.Text);
 
+                myConnection.Open();
+                cmd.ExecuteNonQuery();
+                tb_delete();
+                // tb_delete clears the theme index too; the updated theme is reloaded by its index.
+                tb_theme_index.Text = Convert.ToString(cmd.Parameters["@theme"].Value);
+                myConnection.Close();
+                Datagridview_load();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
             }
-
-            myConnection.Open();
-            cmd.ExecuteNonQuery();
-            tb_delete();
-            myConnection.Close();
-            Datagridview_load();
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         #endregion
@@ -1323,6 +1334,10 @@ namespace IrisBook
             {
                 MessageBox.Show(ex.Message);
             }
+            finally
+            {
+                myConnection.Close();
+            }
 
 
         }
@@ -1370,6 +1385,10 @@ namespace IrisBook
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                myConnection.Close();
             }
 
         }

@@ -41,6 +41,7 @@ namespace DalmeTro
                 CookieContainer cookieContainer = new CookieContainer();
                 request.CookieContainer = cookieContainer;
                 request.Method = "POST";
+                request.AllowAutoRedirect = false;
                 string postData = "username=" + FormEncode(username) + "&password=" + FormEncode(password) + "&submit=Login";
 
                 byte[] byteArray = Encoding.UTF8.GetBytes(postData);
@@ -60,6 +61,13 @@ namespace DalmeTro
                 {
                     cookieHeader += "COOKIE: " + cook.Name + " = " + cook.Value + "\r\n";
                 }
+
+                Stream data = response.GetResponseStream();
+                StreamReader reader1 = new StreamReader(data);
+                string html1 = reader1.ReadToEnd();
+                reader1.Close();
+                data.Close();
+                response.Close();
                 
 
                 HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(site + "index.php?site=export&do=" + exporterFilename);
@@ -67,6 +75,7 @@ namespace DalmeTro
                 CookieContainer cookieContainer2 = new CookieContainer();
                 request2.CookieContainer = cookieContainer;
                 request2.Method = "POST";
+                request2.AllowAutoRedirect = false;
                 string postData2 = "username=" + FormEncode(username) + "&password=" + FormEncode(password) + "&submit=Login";
                 byte[] byteArray2 = Encoding.UTF8.GetBytes(postData2);
                 request2.ContentType = "application/x-www-form-urlencoded";
@@ -80,17 +89,6 @@ namespace DalmeTro
 
 
 
-
-                request.AllowAutoRedirect = false;
-                
-                Stream data = response.GetResponseStream();
-                StreamReader reader1 = new StreamReader(data);
-                string html1 = reader1.ReadToEnd();
-                reader1.Close();
-                data.Close();
-                response.Close();
-
-                request2.AllowAutoRedirect = false;
 
                 Stream data2 = response2.GetResponseStream();
                 StreamReader reader2 = new StreamReader(data2);
@@ -120,8 +118,10 @@ namespace DalmeTro
                     {
                         MessageBox.Show("Server not available, please try again in few minutes.\n", "Error",
                              MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                 }
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -58,6 +58,10 @@ namespace IrisBook
             {
                 MessageBox.Show(ex.Message);
             }
+            finally
+            {
+                myConnection.Close();
+            }
         }
         #endregion
     }

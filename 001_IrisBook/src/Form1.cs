@@ -828,7 +828,7 @@ namespace IrisBook
 
         #region New item 1
         //New item
-        public static System.Drawing.Bitmap Icon1(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon1(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -839,10 +839,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             // The Graphics and inputImage are disposed here, so the PNG file is released at once.
@@ -855,7 +855,7 @@ namespace IrisBook
 
         #region New item 2
         //New item
-        public static System.Drawing.Bitmap Icon2(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon2(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -864,10 +864,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
@@ -878,7 +878,7 @@ namespace IrisBook
         #endregion
         #region New item 3
         //New item
-        public static System.Drawing.Bitmap Icon3(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon3(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -887,10 +887,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
@@ -901,7 +901,7 @@ namespace IrisBook
         #endregion
         #region New item 4
         //New item
-        public static System.Drawing.Bitmap Icon4(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon4(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -910,10 +910,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
@@ -924,7 +924,7 @@ namespace IrisBook
         #endregion
         #region New item 5
         //New item
-        public static System.Drawing.Bitmap Icon5(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon5(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -933,10 +933,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
@@ -949,7 +949,7 @@ namespace IrisBook
 
         #region New item 6
         //New item
-        public static System.Drawing.Bitmap Icon6(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon6(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -958,10 +958,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();
@@ -974,7 +974,7 @@ namespace IrisBook
 
         #region New item 7
         //New item
-        public static System.Drawing.Bitmap Icon7(int ID, int Row1, int Col)
+        public static System.Drawing.Bitmap Icon7(int ID, int Row, int Col)
         {
             System.Drawing.Bitmap icon;
             System.Drawing.Graphics graphic;
@@ -983,10 +983,10 @@ namespace IrisBook
 
             graphic = System.Drawing.Graphics.FromImage(icon);
 
-            int rowOffset = (int)(Row1 * 32);
-            int colOffset = (int)(Col * 32);
+            int rowOffset = Row * 32;
+            int colOffset = Col * 32;
 
-            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle((int)colOffset, (int)rowOffset, 64, 64);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(colOffset, rowOffset, 64, 64);
 
             graphic.DrawImage(inputImage, 0, 0, imageRect, System.Drawing.GraphicsUnit.Pixel);
             graphic.Dispose();

@@ -28,10 +28,9 @@ namespace IrisBook
         /// </summary>
         void item_collection_select_all()
         {
-            string connStr,
+            string query,
                     conString;
 
-            MySqlCommand cmd;
             MySqlConnection myConnection;
 
             DataTable dataTable;
@@ -41,18 +40,17 @@ namespace IrisBook
             // made in the Setting form apply to the next query without a restart.
             conString = "SERVER=" + My.MySettingsProperty.Settings.ip + ";DATABASE=" + My.MySettingsProperty.Settings.db + ";UID=" + My.MySettingsProperty.Settings.user + ";PASSWORD=" + My.MySettingsProperty.Settings.pw + ";";
 
-            connStr = "SELECT a_theme, a_theme_string FROM t_item_collection";
+            query = "SELECT a_theme, a_theme_string FROM t_item_collection";
             try
             {
 
 
-                //create command and assign the query and connection to the command
+                //create the connection and assign the query and connection to the adapter
                 myConnection = new MySqlConnection(conString);
-                cmd = myConnection.CreateCommand();
 
                 // The adapter opens and closes the connection itself during Fill when it is
                 // closed, so this method never calls Open.
-                da = new MySqlDataAdapter(connStr, myConnection);
+                da = new MySqlDataAdapter(query, myConnection);
                 dataTable = new DataTable();
                 // Only DataException is caught here. A MySqlException from Fill, such as a bad
                 // login or an unreachable server, goes to the outer handler.
@@ -106,10 +104,9 @@ namespace IrisBook
         void item_collection_select_cat()
         {
 
-            string connStr,
+            string query,
                     conString;
 
-            MySqlCommand cmd;
             MySqlConnection myConnection;
 
             DataTable dataTable;
@@ -119,16 +116,15 @@ namespace IrisBook
 
 
 
-            connStr = "SELECT a_theme, a_theme_string FROM t_item_collection WHERE a_category=@category";
+            query = "SELECT a_theme, a_theme_string FROM t_item_collection WHERE a_category=@category";
             try
             {
 
 
-                //create command and assign the query and connection to the command
+                //create the connection and assign the query and connection to the adapter
                 myConnection = new MySqlConnection(conString);
-                cmd = myConnection.CreateCommand();
 
-                da = new MySqlDataAdapter(connStr, myConnection);
+                da = new MySqlDataAdapter(query, myConnection);
                 // The category is sent as a bound parameter, so its text is never spliced into the
                 // SQL.
                 da.SelectCommand.Parameters.AddWithValue("@category", tb_category.Text);
@@ -200,12 +196,12 @@ namespace IrisBook
         /// </summary>
         private void SelectByCategoryToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
-            if ((tb_category.Text.Length > 0))
+            if (tb_category.Text.Length > 0)
             {
                 item_collection_select_cat();
 
             }
-            else if ((tb_category.Text.Length < 1))
+            else if (tb_category.Text.Length < 1)
             {
                 MessageBox.Show("Please Change your Category!!!!");
             }
@@ -270,17 +266,16 @@ namespace IrisBook
             rdr = cmd.ExecuteReader();
 
             //start reading
-            while ((rdr.Read()))
+            while (rdr.Read())
             {
                 // The joined row is only written to the console as a trace. It is not used
                 // anywhere else.
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -397,11 +392,10 @@ namespace IrisBook
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -481,11 +475,10 @@ namespace IrisBook
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -557,11 +550,10 @@ namespace IrisBook
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -631,11 +623,10 @@ namespace IrisBook
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -691,15 +682,14 @@ namespace IrisBook
             rdr = cmd.ExecuteReader();
 
             //start reading
-            while ((rdr.Read()))
+            while (rdr.Read())
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -758,11 +748,10 @@ namespace IrisBook
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 
@@ -1029,11 +1018,10 @@ namespace IrisBook
             {
                 TraversedString = "";
                 //traverse through every value that we requested from the database
-                var record = rdr;
-                for (int i = 0; i <= record.FieldCount - 1; i++)
+                for (int i = 0; i <= rdr.FieldCount - 1; i++)
                 {
                     //concatenate whatever we get from the database
-                    TraversedString = TraversedString + record.GetValue(i).ToString() + ", ";
+                    TraversedString = TraversedString + rdr.GetValue(i).ToString() + ", ";
                 }
                 Console.WriteLine(TraversedString);
 

@@ -1,11 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
-using System.ComponentModel.Design;
 using System.Configuration;
 
 namespace DalmeTro
@@ -56,12 +53,6 @@ namespace DalmeTro
 
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
-                string cookieHeader = "";
-                foreach (Cookie cook in response.Cookies)
-                {
-                    cookieHeader += "COOKIE: " + cook.Name + " = " + cook.Value + "\r\n";
-                }
-
                 Stream data = response.GetResponseStream();
                 StreamReader reader1 = new StreamReader(data);
                 string html1 = reader1.ReadToEnd();
@@ -72,7 +63,6 @@ namespace DalmeTro
 
                 HttpWebRequest request2 = (HttpWebRequest)WebRequest.Create(site + "index.php?site=export&do=" + exporterFilename);
 
-                CookieContainer cookieContainer2 = new CookieContainer();
                 request2.CookieContainer = cookieContainer;
                 request2.Method = "POST";
                 request2.AllowAutoRedirect = false;
@@ -80,7 +70,7 @@ namespace DalmeTro
                 byte[] byteArray2 = Encoding.UTF8.GetBytes(postData2);
                 request2.ContentType = "application/x-www-form-urlencoded";
 
-                request2.ContentLength = byteArray.Length;
+                request2.ContentLength = byteArray2.Length;
                 Stream newStream2 = request2.GetRequestStream();
                 newStream2.Write(byteArray2, 0, byteArray2.Length);
                 newStream2.Close();
@@ -98,13 +88,11 @@ namespace DalmeTro
                 response2.Close();
 
                         string url = site + "export/" + path + "/";
-                        string filename = Filename;
-                        string fullURL = null;
                               
                             WebClient webClient = new WebClient();
-                            fullURL = url + filename;           // Compose the url to download
+                            string fullURL = url + Filename;           // Compose the url to download
                             
-                            webClient.DownloadFile(fullURL, "Export/"+filename);         // Starts the download
+                            webClient.DownloadFile(fullURL, "Export/"+Filename);         // Starts the download
 
                 MessageBox.Show("Successfully exported!");
             }
